@@ -15,7 +15,7 @@ public class Spawn : MonoBehaviour
         {
             float x = Random.Range(-7, 8);
             float y = Random.Range(-3, 4);
-            while (x % 2 == 0 || y % 3 != 0 || Ifitin(x, y))
+            while (x % 2 == 0 || y % 3 != 0 || IsTaken(x, y))
             {
                 x = Random.Range(-7, 8);
                 y = Random.Range(-3, 4);
@@ -32,7 +32,7 @@ public class Spawn : MonoBehaviour
         }
     }
 
-    bool Ifitin(float xx, float yy) //Is position have an object
+    bool IsTaken(float xx, float yy) //Is position have an object
     {
         for (int i = 0; i < numbers.Length; i++)
         {
